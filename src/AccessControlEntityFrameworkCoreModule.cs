@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.AccessControl.EntityFrameworkCore;
+
+public class AccessControlEntityFrameworkCoreModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.EquipmentEE.EntityFrameworkCore;
+
+public class EquipmentEEEntityFrameworkCoreModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.EquipmentManagement.EntityFrameworkCore;
+
+public class EquipmentManagementEntityFrameworkCoreModule : AbpModule
+{
+}

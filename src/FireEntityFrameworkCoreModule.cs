@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Fire.EntityFrameworkCore;
+
+public class FireEntityFrameworkCoreModule : AbpModule
+{
+}

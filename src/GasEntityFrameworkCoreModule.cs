@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Gas.EntityFrameworkCore;
+
+public class GasEntityFrameworkCoreModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Helmet.EntityFrameworkCore;
+
+public class HelmetEntityFrameworkCoreModule : AbpModule
+{
+}

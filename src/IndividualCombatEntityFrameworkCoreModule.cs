@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.IndividualCombat.EntityFrameworkCore;
+
+public class IndividualCombatEntityFrameworkCoreModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Monitor.EntityFrameworkCore;
+
+public class MonitorEntityFrameworkCoreModule : AbpModule
+{
+}

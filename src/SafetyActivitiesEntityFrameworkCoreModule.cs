@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.SafetyActivities.EntityFrameworkCore;
+
+public class SafetyActivitiesEntityFrameworkCoreModule : AbpModule
+{
+}

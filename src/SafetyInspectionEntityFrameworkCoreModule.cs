@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.SafetyInspection.EntityFrameworkCore;
+
+public class SafetyInspectionEntityFrameworkCoreModule : AbpModule
+{
+}

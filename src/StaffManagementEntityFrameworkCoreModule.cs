@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.StaffManagement.EntityFrameworkCore;
+
+public class StaffManagementEntityFrameworkCoreModule : AbpModule
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Structure.EntityFrameworkCore;
+
+public class StructureEntityFrameworkCoreModule : AbpModule
+{
+}
